@@ -1,0 +1,9 @@
+namespace Alredor.Ssm.Common.Types.Events
+{
+    /// <summary>
+    /// Empty holder class, used only to attach namespace documentation.
+    /// </summary>
+    class NamespaceDoc
+    {
+    }
+}

@@ -202,15 +202,8 @@ namespace Alredor.Ssm.Common.Types
         MANUAL_RECORD = 0x0000004000000000,
         SW_UPDATE = 0x0000008000000000,
         CFG_EXPORT = 0x0000010000000000,
-        /// <summary>
-        /// Same value as ALARM_RESET (0x2000000000), so the two flags cannot be told apart.
-        /// </summary>
-        CFG_IMPORT = 0x0000002000000000,
-        /// <summary>
-        /// Same value as MANUAL_RECORD (0x4000000000), so the two flags cannot be told apart;
-        /// ToString may give either name.
-        /// </summary>
-        CFG_IMPORT_EXCLUDE_NETWORK = 0x0000004000000000,
+        CFG_IMPORT = 0x0000020000000000,
+        CFG_IMPORT_EXCLUDE_NETWORK = 0x0000040000000000,
         SETUP_URL_TYPE_KEY = 0x0000080000000000,
 
         // Camera setup

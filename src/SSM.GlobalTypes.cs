@@ -142,9 +142,6 @@ namespace Alredor.Ssm.Common.Types
     {
         NONE = 0x0000000000000000,
 
-        /// <summary>
-        /// Marked in the comments as no longer used by the server.
-        /// </summary>
         DEACTIVATE = 0x0000000000000001,  // 더이상 SERVER에서 사용하지 않음
         VIDEO_OFF = 0x0000000000000004,  // 더이상 SERVER에서 사용하지 않음
         AUDIO_OFF = 0x0000000000000008,  // 더이상 SERVER에서 사용하지 않음
@@ -236,9 +233,6 @@ namespace Alredor.Ssm.Common.Types
         Pattern = 0x00000200,
         Swing = 0x00000400,
         Tour = 0x00000800,
-        /// <summary>
-        /// The comment marks this as moved to ImagingCap; the bit is still defined here.
-        /// </summary>
         Menu = 0x00001000,      // moved to ImagingCap
         Brightness = 0x00002000,      // moved to ImagingCap
         Contrast = 0x00004000,      // moved to ImagingCap

@@ -32,7 +32,6 @@ namespace Alredor.Ssm.Common.Types.Units
             TimeZoneInfo = timezoneInfo;
             SetupURL = setupURL;
 
-            // The this. prefix is needed because the parameter has the same name as the field.
             this.MACAddress = MACAddress;
             Address = address;
             DevicePort = devicePort;
